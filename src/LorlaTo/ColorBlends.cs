@@ -34,7 +34,7 @@ namespace LorlaTo
 
     }
 
-    class SLGradientPanel : Panel
+    public class SLGradientPanel : Panel
     {
         public Color ColorTop { get; set; }
         public Color ColorBottom { get; set; }
