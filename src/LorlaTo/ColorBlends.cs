@@ -44,6 +44,7 @@ namespace LorlaTo
             System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(this.ClientRectangle, ColorTop, ColorBottom, 90F);
             Graphics p = e.Graphics;
             p.FillRectangle(brush, this.ClientRectangle);
+            brush.Dispose();
             base.OnPaint(e);
         }
     }

@@ -26,6 +26,11 @@ namespace WpfApp1
         {
             InitializeComponent();
 
+            // Handlers are attached once here, so a second Load does not run them twice.
+            worker.DoWork += Worker_DoWork;
+            worker.RunWorkerCompleted += Worker_RunWorkerCompleted;
+            worker.ProgressChanged += Worker_ProgressChanged;
+            timer.Tick += Timer_Tick;
 
         }
 
@@ -71,21 +76,18 @@ namespace WpfApp1
         int i, j;
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            // RunWorkerAsync throws InvalidOperationException while the worker is still busy.
+            if (worker.IsBusy) return;
             i = j = 0;
             
             //progressbar worker
-            worker.DoWork += Worker_DoWork;
             worker.WorkerSupportsCancellation = true;
             worker.WorkerReportsProgress = true;
-            worker.RunWorkerCompleted += Worker_RunWorkerCompleted;
-            worker.ProgressChanged += Worker_ProgressChanged;
 
             // The constructor takes ticks of 100 ns, so this is 10 microseconds.
             timer.Interval = new TimeSpan(100);
-            timer.Tick += Timer_Tick;
 
             timer.Start();
-            // RunWorkerAsync throws InvalidOperationException while the worker is still busy.
             worker.RunWorkerAsync(10);
         }
 
@@ -93,12 +95,13 @@ namespace WpfApp1
         {
             i++;
             
-            // j rises every second tick and j/2 is reported, so after eight ticks 2% is shown.
+            // j rises every second tick and j/2 is reported, so after eight ticks 2% is shown; it
+            // stops at 100%.
             if (i==2) {
                 i = 0;
                 j++;
 
-                worker.ReportProgress(j/2);
+                worker.ReportProgress(Math.Min(j/2, 100));
             }
             
         }
@@ -117,6 +120,11 @@ namespace WpfApp1
         private void Worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             timer.Stop();
+            if (e.Error != null)
+            {
+                System.Windows.MessageBox.Show(e.Error.Message);
+                return;
+            }
             DgvCat.ItemsSource = dataSet.Issue;
             // Columns are generated when ItemsSource is set; this index needs at least two.
             DgvCat.Columns[1].Header = "Invoice Number";
