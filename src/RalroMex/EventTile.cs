@@ -6,7 +6,7 @@ namespace RalroMex
 {
     public partial class EventTile : UserControl
     {
-        private string enevtt = "Title";
+        private string eventTitle = "Title";
 
         public EventTile()
         {
@@ -61,10 +61,10 @@ namespace RalroMex
 
         public string EventTitle
         {
-            get => enevtt;
+            get => eventTitle;
             set
             {
-                enevtt = value;
+                eventTitle = value;
                 this.Invalidate();
             }
         }
