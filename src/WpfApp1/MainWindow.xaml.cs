@@ -37,7 +37,7 @@ namespace WpfApp1
         //Btn1 ToggleSwitch
         private void Btn1_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            if (Btn1.Toggled1) Bulb.Fill = On;
+            if (Btn1.Toggled) Bulb.Fill = On;
             else Bulb.Fill = Off;
 
             // Any exception from reading the current cell is shown in a message box instead of

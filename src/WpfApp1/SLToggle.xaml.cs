@@ -6,7 +6,7 @@ using System.Windows.Media;
 namespace RalroMex
 {
     /// <summary>
-    /// Toggle switch: each left mouse press flips Toggled1 and moves the thumb, off left and grey,
+    /// Toggle switch: each left mouse press flips Toggled and moves the thumb, off left and grey,
     /// on right and green.
     /// </summary>
     public partial class SLToggle : UserControl
@@ -16,7 +16,7 @@ namespace RalroMex
             InitializeComponent();
         }
 
-        public bool Toggled1
+        public bool Toggled
         {
             get => ToggleFlags.BtnToggle;
             private set => ToggleFlags.BtnToggle = value;
@@ -26,9 +26,9 @@ namespace RalroMex
         // reads the new state.
         protected override void OnMouseLeftButtonDown(MouseButtonEventArgs e)
         {
-            Toggled1 = !Toggled1;
-            Track.Background = Toggled1 ? Brushes.LimeGreen : Brushes.DarkGray;
-            Thumb.HorizontalAlignment = Toggled1 ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            Toggled = !Toggled;
+            Track.Background = Toggled ? Brushes.LimeGreen : Brushes.DarkGray;
+            Thumb.HorizontalAlignment = Toggled ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             base.OnMouseLeftButtonDown(e);
         }
     }
