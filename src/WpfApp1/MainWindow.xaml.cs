@@ -44,12 +44,6 @@ namespace WpfApp1
             // propagating.
             try
             {
-                System.Windows.Controls.DataGrid dg = new System.Windows.Controls.DataGrid();
-                dg = DgvCat;
-                // get current cell of datagrid to string
-                string val = dg.CurrentCell.Item.ToString();
-                
-
                 System.Windows.MessageBox.Show(DgvCat.CurrentCell.Item.ToString());
 
             }
